@@ -3,7 +3,7 @@ using UnityEngine;
 public class AdsResult : MonoBehaviour
 {
     /// <summary>
-    /// Identifier string for this component; nothing in the class reads it yet.
+    /// Identifier string for this component; the outcome of each result is logged under it.
     /// </summary>
     private static string TAG = "AdsResult";
 
@@ -26,6 +26,21 @@ public class AdsResult : MonoBehaviour
 
     public void onAdsResult(string result)
     {
+        AdsResultData data = JsonUtility.FromJson<AdsResultData>(result);
+        if (data.code == 0)
+        {
+            Debug.Log(TAG + ": ads succeeded " + data.msg);
+        }
+        else
+        {
+            Debug.LogWarning(TAG + ": ads failed, " + (FailCodeEnum)data.code + " " + data.msg);
+        }
+    }
+
+    private class AdsResultData
+    {
+        public int code;
+        public string msg;
     }
 
     
