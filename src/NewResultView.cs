@@ -783,9 +783,9 @@ public class NewResultView : AbstractView {
 					panelStar.SetActive(false);
 					imgPass.gameObject.SetActive(true);
 					imgPass.spriteName = "TextFAIL";
-					// Fail counts grow only until the exam rank is obtained, or until the level
+					// Fail counts grow only until this exam's rank is obtained, or until the level
 					// has stars. They feed the buckets reported on a first pass.
-					if (!ArchiveInfoData.datas[curArchiveId].IsObtainedByExam) {
+					if (!ArchiveInfoData.datas[selectedLevelInfo.Id - LevelInfoManager.GetExamChapter().LevelInfos[0].Id + 1].IsObtainedByExam) {
 						selectedLevelInfo.Fail();
 					}
                 } else {

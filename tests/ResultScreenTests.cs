@@ -67,7 +67,7 @@ public class ResultScreenTests : GameTest {
 	}
 
 	[Fact]
-	public void ExamPassRaisesTheRankAndExamFailIsShown() {
+	public void ExamPassRaisesTheRankAndExamFailCountsUntilThatExamIsPassed() {
 		NewResultView view = Finish(55, 0, 1, true, true, 0, 25f, 25f, 25f);
 		Assert.Same(ArchiveInfoData.datas[2], ArchiveInfoManager.GetCurrentArchivement());
 		Assert.True(ArchiveInfoData.datas[2].IsObtainedByExam);
@@ -82,8 +82,10 @@ public class ResultScreenTests : GameTest {
 		Assert.Equal("Skill points raised to 90, rank Driver", view.labelExamArchive.text);
 		Assert.True(view.labelLevelUp.gameObject.activeSelf);
 
-		view = Finish(55, 0, 3, false, false, 0, 40f, 40f, 40f);
+		view = Finish(56, 0, 3, false, false, 0, 40f, 40f, 40f);
 		Assert.Equal("TextFAIL", view.imgPass.spriteName);
+		Assert.Equal(1, LevelInfoData.datas[56].FailTimes);
+		Finish(55, 0, 3, false, false, 0, 40f, 40f, 40f);
 		Assert.Equal(0, LevelInfoData.datas[55].FailTimes);
 	}
 
