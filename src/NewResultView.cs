@@ -72,6 +72,7 @@ public class NewResultView : AbstractView {
 	public UISprite imgExamBargeForeground;
 
     public AudioClip soundStar;
+    public AudioClip soundWin;
 
 	public UIEventListener.VoidDelegate delShowBenefit;
     public UIEventListener.VoidDelegate delUpload;
@@ -752,24 +753,29 @@ public class NewResultView : AbstractView {
 					}
 					panelStar.SetActive(true);
 					imgPass.gameObject.SetActive(false);
-                    // The stored star count is replaced by this run's result.
-                    selectedLevelInfo.UnlockStars = star;
+                    // The stored star count keeps the best result; a replay with fewer stars keeps it.
+                    selectedLevelInfo.UnlockStars = System.Math.Max(selectedLevelInfo.UnlockStars, star);
                     starsCount = star;
 					labelBenefitTitle[0].text = i18n.GetString(141);
                     labelBenefitCoin[0].text = "+" + selectedLevelInfo.FirstPassRewardCoin;
                     labelBenefitSkillPoint[0].text = "+" + selectedLevelInfo.FirstPassRewardSkilPoint;
-                    // Star titles are consecutive string ids: 1 star uses 142, 2 stars 143 and 3
-                    // stars 144.
-                    labelBenefitTitle[1].text = i18n.GetString(142 + star - 1);
-                    // Star reward arrays are ordered from three stars down. For 3 stars the index
-                    // is 0, and for 1 star it is 2. The index is only valid for star values from 1
-                    // to 3.
-                    labelBenefitCoin[1].text = "+" + selectedLevelInfo.StarRewardCoin[3 - star];
-                    labelBenefitSkillPoint[1].text = "+" + selectedLevelInfo.StarRewardSkillPoint[3 - star];
-                    // Star coins and skill points are granted on every win outside the exam, not
-                    // only on a first pass.
-                    GameSettings.AddCountCoin(selectedLevelInfo.StarRewardCoin[3 - star]);
-                    ArchiveInfoManager.AddSkillPoint(selectedLevelInfo.StarRewardSkillPoint[3 - star]);
+                    // A win without stars has no star reward, and its card is skipped.
+                    if (star > 0) {
+                        // Star titles are consecutive string ids: 1 star uses 142, 2 stars 143 and 3
+                        // stars 144.
+                        labelBenefitTitle[1].text = i18n.GetString(142 + star - 1);
+                        // Star reward arrays are ordered from three stars down. For 3 stars the index
+                        // is 0, and for 1 star it is 2. The index is only valid for star values from 1
+                        // to 3.
+                        labelBenefitCoin[1].text = "+" + selectedLevelInfo.StarRewardCoin[3 - star];
+                        labelBenefitSkillPoint[1].text = "+" + selectedLevelInfo.StarRewardSkillPoint[3 - star];
+                        // Star coins and skill points are granted on every win outside the exam, not
+                        // only on a first pass.
+                        GameSettings.AddCountCoin(selectedLevelInfo.StarRewardCoin[3 - star]);
+                        ArchiveInfoManager.AddSkillPoint(selectedLevelInfo.StarRewardSkillPoint[3 - star]);
+                    } else {
+                        this.needShowBenefit[1] = false;
+                    }
 					labelBenefitTitle[2].text = i18n.GetString(145);
                     labelBenefitCoin[2].text = "+" + selectedLevelInfo.RecordRewardCoin;
                     labelBenefitSkillPoint[2].text = "+" + selectedLevelInfo.RecordRewardSkillPoint;
@@ -942,9 +948,9 @@ public class NewResultView : AbstractView {
 				}
 			}
 
-			// The stored record is replaced only after the comparisons and labels above have read
-			// the previous value. Moving this line earlier would make every run compare against
-			// itself.
+			// The stored record is offered this run's time only after the comparisons and labels
+			// above have read the previous value; LevelInfo keeps it only when it beats that value.
+			// Moving this line earlier would make every run compare against itself.
 			selectedLevelInfo.RecordTime = costTime;
 			if (costTime == -1) {
 				if (selectedLevelInfo.RaceType.Id == 2) {
@@ -1116,9 +1122,13 @@ public class NewResultView : AbstractView {
 	}
 
 	protected void PlaySoundWinInvoke() {
-		// Each call adds another AudioSource component to this object.
-		AudioSource audio = gameObject.AddComponent<AudioSource>();
-		audio.playOnAwake = false;
+		// The first call adds the AudioSource with the win clip; later calls play it again.
+		AudioSource audio = gameObject.GetComponent<AudioSource>();
+		if (audio == null) {
+			audio = gameObject.AddComponent<AudioSource>();
+			audio.playOnAwake = false;
+			audio.clip = soundWin;
+		}
 		audio.Play();
 	}
 }

@@ -35,13 +35,27 @@ public class ResultScreenTests : GameTest {
 		Assert.Equal(SceneConstant.COMMON_SCENE, Application.loadedLevelName);
 		Assert.Equal(SceneConstant.PAGE_LEVEL, SceneConstant.commonScenePage);
 
-		// A replay is no first pass: stars only, no record beaten, and the frontier stays.
+		// A replay is no first pass: stars only, no record beaten, the earned stars and the frontier stay.
 		Finish(0, 0, 1, true, false, 1, 22f, 22f, 22f);
 		Assert.Equal(1900 + 200, GameSettings.CountCoin);
+		Assert.Equal(3, LevelInfoData.datas[0].UnlockStars);
 		Assert.Equal(9 + 1, ArchiveInfoManager.SkillPoint);
 		Assert.Equal(63f, LevelInfoData.datas[0].RecordTime);
 		Assert.Equal(1, ChapterInfoData.datas[0].CurrentUnlockLevel);
 		Assert.Equal(new[] { "Event EndRace 20001" }, UMengAnalytics.sent.FindAll(sent => sent.StartsWith("Event EndRace")));
+	}
+
+	[Fact]
+	public void WinWithoutStarsGrantsNoStarRewardAndSkipsItsCard() {
+		NewResultView view = Finish(0, 0, 1, true, true, 0, 21f, 21f, 21f);
+		// First pass 1000 + record 300 coins; 4 + 2 skill points.
+		Assert.Equal(1300, GameSettings.CountCoin);
+		Assert.Equal(6, ArchiveInfoManager.SkillPoint);
+		MonoBehaviour.PassTime(5);
+		ResultPanel.Click(view.btnShowBenefit.gameObject);
+		MonoBehaviour.PassTime(6);
+		Assert.True(view.widgetBenefit[2].gameObject.activeSelf);
+		Assert.False(view.widgetBenefit[1].gameObject.activeSelf);
 	}
 
 	[Theory]
