@@ -35,10 +35,6 @@ public class ShopInfoAXData
   public const int GOOD_MCLARENP1 = 15;
   public const int GOOD_LAMBOVEN = 16;
   public const int GOOD_PAGANI = 17;
-  /// <summary>
-  /// GOOD_ASTNV8 through GOOD_MCLARENP1 (10 to 15) also appear inside other entries as plain
-  /// numbers. Changing any of these values changes those entries too.
-  /// </summary>
   public const int GOOD_KONEI = 18;
   public const int GOOD_BUGATTI = 19;
   public const int GOOD_LYKAN = 20;
@@ -61,9 +57,6 @@ public class ShopInfoAXData
   public const int GOOD_TRY_SHELBY = 37;
   public const int GOOD_RUD_0 = 38;
   public const int GOOD_URD_S13 = 39;
-  /// <summary>
-  /// GOOD_URD_S45 (40) is used as a plain number in the GOOD_GIFT_2 entry.
-  /// </summary>
   public const int GOOD_URD_S45 = 40;
   public const int GOOD_URD_A13 = 41;
   public const int GOOD_URD_A45 = 42;
@@ -71,10 +64,6 @@ public class ShopInfoAXData
   public const int GOOD_URD_B45 = 44;
   public const int GOOD_URD_C13 = 45;
   public const int GOOD_URD_C45 = 46;
-  /// <summary>
-  /// GOOD_PNT_3 (50) is used as a plain number in the GOOD_N2O_2 entry, so renumbering it changes
-  /// that entry.
-  /// </summary>
   public const int GOOD_PNT_0 = 47;
   public const int GOOD_PNT_1 = 48;
   public const int GOOD_PNT_2 = 49;
@@ -127,8 +116,8 @@ public class ShopInfoAXData
         new ShopInfo(GOOD_COIN_1,40001,446,"SHOP_COIN","All",1,0,400,null,1,40000,null,null,null,null,447,null,448,449),
         new ShopInfo(GOOD_COIN_2,40002,446,"SHOP_COIN","All",1,0,1600,8,1,200000,null,null,null,null,447,null,448,449),
         new ShopInfo(GOOD_COIN_3,40003,446,"SHOP_COIN","All",1,0,3000,6,1,500000,null,null,null,null,447,null,448,449),
-        new ShopInfo(GOOD_N2O_1,40004,450,"SHOP_N2O","All",1,0,200,null,3,GOOD_ASTNV8,null,null,null,null,451,null,452,453),
-        new ShopInfo(GOOD_N2O_2,40005,450,"SHOP_N2O","All",1,0,800,8,3,GOOD_PNT_3,null,null,null,null,451,null,452,453),
+        new ShopInfo(GOOD_N2O_1,40004,450,"SHOP_N2O","All",1,0,200,null,3,10,null,null,null,null,451,null,452,453),
+        new ShopInfo(GOOD_N2O_2,40005,450,"SHOP_N2O","All",1,0,800,8,3,50,null,null,null,null,451,null,452,453),
         new ShopInfo(GOOD_N2O_3,40006,450,"SHOP_N2O","All",1,0,1800,6,3,150,null,null,null,null,451,null,452,453),
         new ShopInfo(GOOD_CAMARO,40007,454,"SHOP_CAR","All",0,1,0,null,1,0,null,null,null,null,455,null,456,457),
         new ShopInfo(GOOD_TESLA,40008,454,"SHOP_CAR","All",0,1,28000,null,2,1,null,null,null,null,455,null,456,457),
@@ -140,12 +129,12 @@ public class ShopInfoAXData
 		new ShopInfo(GOOD_FERRARILA,40017,454,"SHOP_CAR","All",0,0,1800,null,2,7,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_LAMBO750,40014,454,"SHOP_CAR","All",0,0,2000,null,2,8,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_MCLARENP1,40015,454,"SHOP_CAR","All",0,0,2200,null,2,9,null,null,null,null,455,null,456,457),
-		new ShopInfo(GOOD_LAMBOVEN,40016,454,"SHOP_CAR","All",0,0,2400,null,2,GOOD_ASTNV8,null,null,null,null,455,null,456,457),
-		new ShopInfo(GOOD_PAGANI,40018,454,"SHOP_CAR","All",0,0,2800,null,2,GOOD_MSRT,null,null,null,null,455,null,456,457),
-		new ShopInfo(GOOD_KONEI,40019,454,"SHOP_CAR","All",0,0,3000,null,2,GOOD_BENZSLS,null,null,null,null,455,null,456,457),
-		new ShopInfo(GOOD_BUGATTI,40020,454,"SHOP_CAR","All",0,0,3800,null,2,GOOD_FERRARILA,null,null,null,null,455,null,456,457),
-		new ShopInfo(GOOD_LYKAN,40021,454,"SHOP_CAR","All",0,0,4800,null,2,GOOD_LAMBO750,null,null,null,null,455,null,456,457),
-		new ShopInfo(GOOD_SHELBY,40022,454,"SHOP_CAR","All",0,0,5800,null,2,GOOD_MCLARENP1,null,null,null,null,455,null,456,457),
+		new ShopInfo(GOOD_LAMBOVEN,40016,454,"SHOP_CAR","All",0,0,2400,null,2,10,null,null,null,null,455,null,456,457),
+		new ShopInfo(GOOD_PAGANI,40018,454,"SHOP_CAR","All",0,0,2800,null,2,11,null,null,null,null,455,null,456,457),
+		new ShopInfo(GOOD_KONEI,40019,454,"SHOP_CAR","All",0,0,3000,null,2,12,null,null,null,null,455,null,456,457),
+		new ShopInfo(GOOD_BUGATTI,40020,454,"SHOP_CAR","All",0,0,3800,null,2,13,null,null,null,null,455,null,456,457),
+		new ShopInfo(GOOD_LYKAN,40021,454,"SHOP_CAR","All",0,0,4800,null,2,14,null,null,null,null,455,null,456,457),
+		new ShopInfo(GOOD_SHELBY,40022,454,"SHOP_CAR","All",0,0,5800,null,2,15,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_TRY_CAMARO,40023,458,"SHOP_TRYCAR","All",1,1,0,null,2,0,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_TESLA,40024,458,"SHOP_TRYCAR","All",1,1,4000,null,2,1,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_PSCH911,40025,458,"SHOP_TRYCAR","All",1,1,6000,null,2,2,null,null,null,null,459,null,460,461),
@@ -156,12 +145,12 @@ public class ShopInfoAXData
 		new ShopInfo(GOOD_TRY_FERRARILA,40033,458,"SHOP_TRYCAR","All",1,1,18000,null,2,7,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_LAMBO750,40030,458,"SHOP_TRYCAR","All",1,1,18000,null,2,8,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_MCLARENP1,40031,458,"SHOP_TRYCAR","All",1,1,18000,null,2,9,null,null,null,null,459,null,460,461),
-		new ShopInfo(GOOD_TRY_LAMBOVEN,40032,458,"SHOP_TRYCAR","All",1,1,18000,null,2,GOOD_ASTNV8,null,null,null,null,459,null,460,461),
-		new ShopInfo(GOOD_TRY_PAGANI,40034,458,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_MSRT,null,null,null,null,459,null,460,461),
-		new ShopInfo(GOOD_TRY_KONEI,40035,458,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_BENZSLS,null,null,null,null,459,null,460,461),
-		new ShopInfo(GOOD_TRY_BUGATTI,40036,458,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_FERRARILA,null,null,null,null,459,null,460,461),
-		new ShopInfo(GOOD_TRY_LYKAN,40037,458,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_LAMBO750,null,null,null,null,459,null,460,461),
-		new ShopInfo(GOOD_TRY_SHELBY,40038,458,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_MCLARENP1,null,null,null,null,459,null,460,461),
+		new ShopInfo(GOOD_TRY_LAMBOVEN,40032,458,"SHOP_TRYCAR","All",1,1,18000,null,2,10,null,null,null,null,459,null,460,461),
+		new ShopInfo(GOOD_TRY_PAGANI,40034,458,"SHOP_TRYCAR","All",1,1,28000,null,2,11,null,null,null,null,459,null,460,461),
+		new ShopInfo(GOOD_TRY_KONEI,40035,458,"SHOP_TRYCAR","All",1,1,28000,null,2,12,null,null,null,null,459,null,460,461),
+		new ShopInfo(GOOD_TRY_BUGATTI,40036,458,"SHOP_TRYCAR","All",1,1,28000,null,2,13,null,null,null,null,459,null,460,461),
+		new ShopInfo(GOOD_TRY_LYKAN,40037,458,"SHOP_TRYCAR","All",1,1,28000,null,2,14,null,null,null,null,459,null,460,461),
+		new ShopInfo(GOOD_TRY_SHELBY,40038,458,"SHOP_TRYCAR","All",1,1,28000,null,2,15,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_RUD_0,40039,463,"SHOP_URD","All",1,1,0,null,5,1,null,null,null,null,464,null,465,466),
 		new ShopInfo(GOOD_URD_S13,40040,463,"SHOP_URD","All",1,1,5000,null,5,1,null,null,null,null,464,null,465,466),
 		new ShopInfo(GOOD_URD_S45,40041,463,"SHOP_URD","All",1,1,10000,null,5,1,null,null,null,null,464,null,465,466),
@@ -198,8 +187,8 @@ public class ShopInfoAXData
 		new ShopInfo(GOOD_TKT_RANK9,40072,487,"SHOP_TKT","All",1,1,4800,null,7,1,null,null,null,null,488,null,489,490),
 		new ShopInfo(GOOD_TKT_FREE,40073,491,"SHOP_TKT","All",1,1,0,null,7,1,null,null,null,null,491,null,491,512),
 		new ShopInfo(GOOD_GIFT_1,40074,503,"SHOP_GIFT","All",0,0,1800,4,1,200000,3,100,null,null,505,null,491,512),
-		new ShopInfo(GOOD_GIFT_2,40075,504,"SHOP_GIFT","All",1,0,900,5,1,100000,3,GOOD_URD_S45,null,null,506,null,491,512),
+		new ShopInfo(GOOD_GIFT_2,40075,504,"SHOP_GIFT","All",1,0,900,5,1,100000,3,40,null,null,506,null,491,512),
 		new ShopInfo(GOOD_COIN_4,40076,446,"SHOP_HIDE","All",1,0,3000,6,1,500000,null,null,null,null,447,null,448,449),
-		new ShopInfo(GOOD_GIFT_3,40077,524,"SHOP_GIFT2","All",0,0,9900,3,2,GOOD_ASTNV8,2,GOOD_LAMBO750,2,GOOD_MCLARENP1,525,null,491,526),
+		new ShopInfo(GOOD_GIFT_3,40077,524,"SHOP_GIFT2","All",0,0,9900,3,2,10,2,14,2,15,525,null,491,526),
     };
 }

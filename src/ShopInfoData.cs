@@ -23,30 +23,11 @@ public class ShopInfoData
 	public const int GOOD_TESLA = 7;
 	public const int GOOD_PSCH911 = 8;
 	public const int GOOD_AUDIR8 = 9;
-	/// <summary>
-	/// This value, 10, is also passed as a plain number in the N2O_1, LAMBOVEN, TRY_LAMBOVEN and
-	/// GIFT_3 rows. Renumbering it changes those arguments too.
-	/// </summary>
 	public const int GOOD_ASTNV8 = 10;
-	/// <summary>
-	/// This value, 11, is also passed as a plain number in the PAGANI and TRY_PAGANI rows.
-	/// </summary>
 	public const int GOOD_MSRT = 11;
-	/// <summary>
-	/// This value, 12, is also passed as a plain number in the KONEI and TRY_KONEI rows.
-	/// </summary>
 	public const int GOOD_BENZSLS = 12;
-	/// <summary>
-	/// This value, 13, is also passed as a plain number in the BUGATTI and TRY_BUGATTI rows.
-	/// </summary>
 	public const int GOOD_FERRARILA = 13;
-	/// <summary>
-	/// This value, 14, is also passed as a plain number in the LYKAN, TRY_LYKAN and GIFT_3 rows.
-	/// </summary>
 	public const int GOOD_LAMBO750 = 14;
-	/// <summary>
-	/// This value, 15, is also passed as a plain number in the SHELBY, TRY_SHELBY and GIFT_3 rows.
-	/// </summary>
 	public const int GOOD_MCLARENP1 = 15;
 	public const int GOOD_LAMBOVEN = 16;
 	public const int GOOD_PAGANI = 17;
@@ -72,9 +53,6 @@ public class ShopInfoData
 	public const int GOOD_TRY_SHELBY = 37;
 	public const int GOOD_RUD_0 = 38;
 	public const int GOOD_URD_S13 = 39;
-	/// <summary>
-	/// This value, 40, is also passed as a plain number in the GIFT_2 row.
-	/// </summary>
 	public const int GOOD_URD_S45 = 40;
 	public const int GOOD_URD_A13 = 41;
 	public const int GOOD_URD_A45 = 42;
@@ -85,9 +63,6 @@ public class ShopInfoData
 	public const int GOOD_PNT_0 = 47;
 	public const int GOOD_PNT_1 = 48;
 	public const int GOOD_PNT_2 = 49;
-	/// <summary>
-	/// This value, 50, is also passed as a plain number in the N2O_2 row.
-	/// </summary>
 	public const int GOOD_PNT_3 = 50;
 	public const int GOOD_PNT_4 = 51;
 	public const int GOOD_PNT_ALL = 52;
@@ -141,9 +116,9 @@ public class ShopInfoData
 		new ShopInfo(GOOD_COIN_3,40003,446,
 			"SHOP_COIN","All",1,0,3000,6f,1,500000,null,null,null,null,447,null,448,449),
 		new ShopInfo(GOOD_N2O_1,40004,450,
-			"SHOP_N2O","All",1,0,200,null,3,GOOD_ASTNV8,null,null,null,null,451,null,452,453),
+			"SHOP_N2O","All",1,0,200,null,3,10,null,null,null,null,451,null,452,453),
 		new ShopInfo(GOOD_N2O_2,40005,450,
-			"SHOP_N2O","All",1,0,800,8f,3,GOOD_PNT_3,null,null,null,null,451,null,452,453),
+			"SHOP_N2O","All",1,0,800,8f,3,50,null,null,null,null,451,null,452,453),
 		new ShopInfo(GOOD_N2O_3,40006,450,
 			"SHOP_N2O","All",1,0,1800,6f,3,150,null,null,null,null,451,null,452,453),
 		new ShopInfo(GOOD_CAMARO,40007,454,
@@ -167,17 +142,17 @@ public class ShopInfoData
 		new ShopInfo(GOOD_MCLARENP1,40015,454,
 			"SHOP_CAR","All",0,0,2200,null,2,9,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_LAMBOVEN,40016,454,
-			"SHOP_CAR","All",0,0,2400,null,2,GOOD_ASTNV8,null,null,null,null,455,null,456,457),
+			"SHOP_CAR","All",0,0,2400,null,2,10,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_PAGANI,40018,454, 
-			"SHOP_CAR","All",0,0,2800,null,2,GOOD_MSRT,null,null,null,null,455,null,456,457),
+			"SHOP_CAR","All",0,0,2800,null,2,11,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_KONEI,40019,454, 
-			"SHOP_CAR","All",0,0,3000,null,2,GOOD_BENZSLS,null,null,null,null,455,null,456,457),
+			"SHOP_CAR","All",0,0,3000,null,2,12,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_BUGATTI,40020,454, 
-			"SHOP_CAR","All",0,1,580000,null,2,GOOD_FERRARILA,null,null,null,null,455,null,456,457),
+			"SHOP_CAR","All",0,1,580000,null,2,13,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_LYKAN,40021, 454, 
-			"SHOP_CAR","All",0,1,780000,null,2,GOOD_LAMBO750,null,null,null,null,455,null,456,457),
+			"SHOP_CAR","All",0,1,780000,null,2,14,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_SHELBY,40022,454,
-			"SHOP_CAR","All",0,1,980000,null,2,GOOD_MCLARENP1,null,null,null,null,455,null,456,457),
+			"SHOP_CAR","All",0,1,980000,null,2,15,null,null,null,null,455,null,456,457),
 		new ShopInfo(GOOD_TRY_CAMARO,40023,458,
 			"SHOP_TRYCAR","All",1,1,0,null,2,0,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_TESLA,40024,458, 
@@ -199,17 +174,17 @@ public class ShopInfoData
 		new ShopInfo(GOOD_TRY_MCLARENP1,40031,458,
 			"SHOP_TRYCAR","All",1,1,18000,null,2,9,null,null,null,null,459,null,460,461),   
 		new ShopInfo(GOOD_TRY_LAMBOVEN,40032,458,
-			"SHOP_TRYCAR","All",1,1,18000,null,2,GOOD_ASTNV8,null,null,null,null,459,null,460,461),
+			"SHOP_TRYCAR","All",1,1,18000,null,2,10,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_PAGANI,40034,458,
-			"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_MSRT,null,null,null,null,459,null,460,461),
+			"SHOP_TRYCAR","All",1,1,28000,null,2,11,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_KONEI,40035,458,
-			"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_BENZSLS,null,null,null,null,459,null,460,461),
+			"SHOP_TRYCAR","All",1,1,28000,null,2,12,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_BUGATTI,40036,458,
-			"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_FERRARILA,null,null,null,null,459,null,460,461),
+			"SHOP_TRYCAR","All",1,1,28000,null,2,13,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_LYKAN,40037,458,
-			"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_LAMBO750,null,null,null,null,459,null,460,461),
+			"SHOP_TRYCAR","All",1,1,28000,null,2,14,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_TRY_SHELBY,40038,458,
-			"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_MCLARENP1,null,null,null,null,459,null,460,461),
+			"SHOP_TRYCAR","All",1,1,28000,null,2,15,null,null,null,null,459,null,460,461),
 		new ShopInfo(GOOD_RUD_0,40039,463,
 			"SHOP_URD","All",1,1,0,null,5,1,null,null,null,null,464,null,465,466),
 		new ShopInfo(GOOD_URD_S13,40040,463,
@@ -283,11 +258,11 @@ public class ShopInfoData
 		new ShopInfo(GOOD_GIFT_1,40074,503,
 			"SHOP_GIFT","All",0,0,1800,4.5f,1,200000,3,100,null,null,505,null,491,512),
 		new ShopInfo(GOOD_GIFT_2,40075,504,
-			"SHOP_GIFT","All",1,0,900,5f,1,100000,3,GOOD_URD_S45,null,null,506,null,491,512),
+			"SHOP_GIFT","All",1,0,900,5f,1,100000,3,40,null,null,506,null,491,512),
 		new ShopInfo(GOOD_COIN_4,40076,446, 
 			"SHOP_HIDE","All",1,0,900,6f,1,150000,null,null,null,null,447,null,448,449),
 		new ShopInfo(GOOD_GIFT_3,40077,524,
-			"SHOP_GIFT2","All",0,0,9900,3f,2,GOOD_ASTNV8,2,GOOD_LAMBO750,2,GOOD_MCLARENP1,525,null,491,526),
+			"SHOP_GIFT2","All",0,0,9900,3f,2,10,2,14,2,15,525,null,491,526),
 	}
 	;
 };

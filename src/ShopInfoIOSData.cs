@@ -309,7 +309,7 @@ public class ShopInfoIOSData
 					600, //_exfuncParam
 					null, // _leverage
 					3, //n2oMoney
-					GOOD_TRY_LAMBO750, //price
+					30, //price
 					null, // s_period
 					null, // s_price
 					null, // s_n2oMoney
@@ -330,7 +330,7 @@ public class ShopInfoIOSData
 					1200, //_exfuncParam
 					8f, // _leverage
 					3, //n2oMoney
-					GOOD_COIN_4, //price
+					75, //price
 					null, // s_period
 					null, // s_price
 					null, // s_n2oMoney
@@ -582,7 +582,7 @@ public class ShopInfoIOSData
 					2500, // _exfuncParam
 					null, // _leverage
 					2, // _n2oMoney
-					GOOD_ASTNV8, // _price
+					10, // _price
 					null, // _s_period
 					null, // _s_price
 					null, // _s_n2oMoney
@@ -603,7 +603,7 @@ public class ShopInfoIOSData
 					2800, // _exfuncParam
 					null, // _leverage
 					2, // _n2oMoney
-					GOOD_MSRT, // _price
+					11, // _price
 					null, // _s_period
 					null, // _s_price
 					null, // _s_n2oMoney
@@ -624,7 +624,7 @@ public class ShopInfoIOSData
 					3000, // _exfuncParam
 					null, // _leverage
 					2, // _n2oMoney
-					GOOD_BENZSLS, // _price
+					12, // _price
 					null, // _s_period
 					null, // _s_price
 					null, // _s_n2oMoney
@@ -645,7 +645,7 @@ public class ShopInfoIOSData
                     580000, // _exfuncParam
                     null, // _leverage
                     2, // _n2oMoney
-                    GOOD_FERRARILA, // _price
+                    13, // _price
                     null, // _s_period
                     null, // _s_price
                     null, // _s_n2oMoney
@@ -666,7 +666,7 @@ public class ShopInfoIOSData
                     6800, // _exfuncParam
                     null, // _leverage
                     2, // _n2oMoney
-                    GOOD_LAMBO750, // _price
+                    14, // _price
                     null, // _s_period
                     null, // _s_price
                     null, // _s_n2oMoney
@@ -687,7 +687,7 @@ public class ShopInfoIOSData
                     7800, // _exfuncParam
                     null, // _leverage
                     2, // _n2oMoney
-                    GOOD_MCLARENP1, // _price
+                    15, // _price
                     null, // _s_period
                     null, // _s_price
                     null, // _s_n2oMoney
@@ -918,7 +918,7 @@ public class ShopInfoIOSData
 					18000,// _exfuncParam
 					null,// _leverage
 					2,// _n2oMoney
-					GOOD_ASTNV8,// _price
+					10,// _price
 					null,// _s_period
 					null,// _s_price
 					null,// _s_n2oMoney
@@ -939,7 +939,7 @@ public class ShopInfoIOSData
 					28000,// _exfuncParam
 					null,// _leverage
 					2,// _n2oMoney
-					GOOD_MSRT,// _price
+					11,// _price
 					null,// _s_period
 					null,// _s_price
 					null,// _s_n2oMoney
@@ -960,7 +960,7 @@ public class ShopInfoIOSData
 					28000,// _exfuncParam
 					null,// _leverage
 					2,// _n2oMoney
-					GOOD_BENZSLS,// _price
+					12,// _price
 					null,// _s_period
 					null,// _s_price
 					null,// _s_n2oMoney
@@ -981,7 +981,7 @@ public class ShopInfoIOSData
                     28000,// _exfuncParam
                     null,// _leverage
                     2,// _n2oMoney
-                    GOOD_FERRARILA,// _price
+                    13,// _price
                     null,// _s_period
                     null,// _s_price
                     null,// _s_n2oMoney
@@ -1002,7 +1002,7 @@ public class ShopInfoIOSData
                     28000,// _exfuncParam
                     null,// _leverage
                     2,// _n2oMoney
-                    GOOD_LAMBO750,// _price
+                    14,// _price
                     null,// _s_period
                     null,// _s_price
                     null,// _s_n2oMoney
@@ -1023,7 +1023,7 @@ public class ShopInfoIOSData
                     28000,// _exfuncParam
                     null,// _leverage
                     2,// _n2oMoney
-                    GOOD_MCLARENP1,// _price
+                    15,// _price
                     null,// _s_period
                     null,// _s_price
                     null,// _s_n2oMoney
@@ -1781,7 +1781,7 @@ public class ShopInfoIOSData
 					1,// _n2oMoney
 					100000,// _price
 					3,// _s_period
-					GOOD_PNT_3,// _s_price
+					50,// _s_price
 					null,// _s_n2oMoney
 					null,// _s_rank
 					505,// _year
@@ -1802,7 +1802,7 @@ public class ShopInfoIOSData
 					1,// _n2oMoney
 					100000,// _price
 					3,// _s_period
-					GOOD_URD_S45,// _s_price
+					40,// _s_price
 					null,// _s_n2oMoney
 					null,// _s_rank
 					506,// _year
@@ -1844,9 +1844,9 @@ public class ShopInfoIOSData
 					2,// _n2oMoney
 					5,// _price
 					2,// _s_period
-					GOOD_LAMBO750,// _s_price
+					14,// _s_price
 					2,// _s_n2oMoney
-					GOOD_MCLARENP1,// _s_rank
+					15,// _s_rank
 					525,// _year
 					null,// _co_logo
 					491,// _item_setno

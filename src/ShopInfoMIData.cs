@@ -16,8 +16,7 @@ public class ShopInfoMIData
 	public const int GOOD_COIN_3 = 2;
 
 	/// <summary>
-	/// Three nitro packs with reward type 3. The third grants a literal 150. The first two take
-	/// their amounts from GOOD_ constants.
+	/// Three nitro packs with reward type 3, granting 30, 75 and 150.
 	/// </summary>
 	public const int GOOD_N2O_1 = 3;
 
@@ -61,11 +60,6 @@ public class ShopInfoMIData
 
 	public const int GOOD_SHELBY = 21;
 
-	/// <summary>
-	/// Some entries use GOOD_ constants as reward amounts, which makes the amount equal to the
-	/// constant's number. GOOD_TRY_LAMBO750 gives 30, GOOD_COIN_4 gives 75, GOOD_PNT_3 gives 50 and
-	/// GOOD_ASTNV8 gives 10. Renumbering any of these constants silently changes those rewards.
-	/// </summary>
 	public const int GOOD_TRY_CAMARO = 22;
 
 	/// <summary>
@@ -218,8 +212,8 @@ public class ShopInfoMIData
 		new ShopInfo(0, 40001, 446, "SHOP_COIN", "All", 1, 0, 600, null, 1, 60000, null, null, null, null, 447, null, 448, 449),
 		new ShopInfo(1, 40002, 446, "SHOP_COIN", "All", 1, 0, 1200, 8f, 1, 150000, null, null, null, null, 447, null, 448, 449),
 		new ShopInfo(2, 40003, 446, "SHOP_COIN", "All", 1, 0, 3000, 6f, 1, 500000, null, null, null, null, 447, null, 448, 449),
-		new ShopInfo(3, 40004, 450, "SHOP_N2O", "All", 1, 0, 600, null, 3, GOOD_TRY_LAMBO750, null, null, null, null, 451, null, 452, 453),
-		new ShopInfo(4, 40005, 450, "SHOP_N2O", "All", 1, 0, 1200, 8f, 3, GOOD_COIN_4, null, null, null, null, 451, null, 452, 453),
+		new ShopInfo(3, 40004, 450, "SHOP_N2O", "All", 1, 0, 600, null, 3, 30, null, null, null, null, 451, null, 452, 453),
+		new ShopInfo(4, 40005, 450, "SHOP_N2O", "All", 1, 0, 1200, 8f, 3, 75, null, null, null, null, 451, null, 452, 453),
 		new ShopInfo(5, 40006, 450, "SHOP_N2O", "All", 1, 0, 1800, 6f, 3, 150, null, null, null, null, 451, null, 452, 453),
 		new ShopInfo(6, 40007, 454, "SHOP_CAR", "All", 0, 1, 0, null, 1, 0, null, null, null, null, 455, null, 456, 457),
 		new ShopInfo(7, 40008, 454, "SHOP_CAR", "All", 0, 1, 28000, null, 2, 1, null, null, null, null, 455, null, 456, 457),
@@ -289,8 +283,8 @@ public class ShopInfoMIData
 		new ShopInfo(71, 40072, 487, "SHOP_TKT", "All", 1, 1, 4800, null, 7, 1, null, null, null, null, 488, null, 489, 490),
 		new ShopInfo(72, 40073, 491, "SHOP_TKT", "All", 1, 1, 0, null, 7, 1, null, null, null, null, 491, null, 491, 512),
 		new ShopInfo(73, 40074, 503, "SHOP_GIFT", "All", 0, 0, 1800, 4.5f, 1, 100000, 3, 150, null, null, 505, null, 491, 512),
-		new ShopInfo(74, 40075, 504, "SHOP_GIFT", "All", 1, 0, 900, 5f, 1, 100000, 3, GOOD_PNT_3, null, null, 506, null, 491, 512),
+		new ShopInfo(74, 40075, 504, "SHOP_GIFT", "All", 1, 0, 900, 5f, 1, 100000, 3, 50, null, null, 506, null, 491, 512),
 		new ShopInfo(75, 40076, 446, "SHOP_HIDE", "All", 1, 0, 3000, 6f, 1, 500000, null, null, null, null, 447, null, 448, 449),
-		new ShopInfo(76, 40077, 524, "SHOP_GIFT2", "All", 0, 0, 9900, 3f, 2, GOOD_ASTNV8, 2, 14, 2, 15, 525, null, 491, 526)
+		new ShopInfo(76, 40077, 524, "SHOP_GIFT2", "All", 0, 0, 9900, 3f, 2, 10, 2, 14, 2, 15, 525, null, 491, 526)
 	};
 }

@@ -192,8 +192,8 @@ public class ShopInfoMMData
     new ShopInfo(71, 40072, 487, "SHOP_TKT", "All", 1, 1, 4800, null, 7, 1, null, null, null, null, 488, null, 489, 490),
     new ShopInfo(72, 40073, 491, "SHOP_TKT", "All", 1, 1, 0, null, 7, 1, null, null, null, null, 491, null, 491, 512),
     new ShopInfo(73, 40074, 503, "SHOP_GIFT", "All", 0, 0, 1800, 4.5f, 1, 200000, 3, 100, null, null, 505, null, 491, 512),
-    new ShopInfo(74, 40075, 504, "SHOP_GIFT", "All", 1, 0, 900, 5f, 1, 100000, 3, GOOD_URD_S45, null, null, 506, null, 491, 512),
+    new ShopInfo(74, 40075, 504, "SHOP_GIFT", "All", 1, 0, 900, 5f, 1, 100000, 3, 40, null, null, 506, null, 491, 512),
     new ShopInfo(75, 40076, 446, "SHOP_HIDE", "All", 1, 0, 3000, 6f, 1, 500000, null, null, null, null, 447, null, 448, 449),
-    new ShopInfo(_ID_MAX, 40077, 524, "SHOP_GIFT2", "All", 0, 0, 9900, 3f, 2, 5, 2, GOOD_LAMBO750, 2, GOOD_MCLARENP1, 525, null, 491, 526)
+    new ShopInfo(_ID_MAX, 40077, 524, "SHOP_GIFT2", "All", 0, 0, 9900, 3f, 2, 5, 2, 14, 2, 15, 525, null, 491, 526)
   };
 }

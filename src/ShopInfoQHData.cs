@@ -8,11 +8,9 @@ public class ShopInfoQHData
     /// <summary>
     /// Row i of this array must be the item whose id constant equals i, because the integer ids are
     /// used directly as indexes. The first constructor argument of each row repeats that id, so
-    /// inserting, removing or reordering a row means renumbering every constant after it. Several
-    /// rows also hold other ids as arguments: GOOD_GIFT_1 holds GOOD_COIN_4, GOOD_GIFT_2 holds
-    /// GOOD_TRY_AUDIR8, and the last row holds GOOD_LAMBO750 and GOOD_MCLARENP1. Those would then
-    /// point at different rows without any compile error. The five-digit codes do not follow the
-    /// index. ASTN_VANTAGE_V8 is id 10 with code 40012, and MUSTANG_ROUSH is id 11 with code 40011,
+    /// inserting, removing or reordering a row means renumbering every constant after it. The
+    /// five-digit codes do not follow the index. ASTN_VANTAGE_V8 is id 10 with code 40012, and
+    /// MUSTANG_ROUSH is id 11 with code 40011,
     /// so never derive a code from an id as 40001 + id or the reverse. The readonly modifier only
     /// fixes the array reference. Any caller can still overwrite a slot, and that change is seen by
     /// every other reader of this shared static table.
@@ -101,7 +99,7 @@ public class ShopInfoQHData
                 ,200
                 ,null//加速倍数
                 ,3//是否促销价
-                ,GOOD_ASTNV8//原价
+                ,10//原价
                 ,null
                 ,null
                 ,null
@@ -123,7 +121,7 @@ public class ShopInfoQHData
                 ,800
                 ,8f
                 ,3
-                ,GOOD_PNT_3
+                ,50
                 ,null
                 ,null
                 ,null
@@ -1699,7 +1697,7 @@ public class ShopInfoQHData
                 ,1
                 ,300000
                 ,3
-                ,GOOD_COIN_4
+                ,75
                 ,null
                 ,null
                 ,505
@@ -1722,7 +1720,7 @@ public class ShopInfoQHData
                 ,1
                 ,150000
                 ,3
-                ,GOOD_TRY_AUDIR8
+                ,25
                 ,null
                 ,null
                 ,506
@@ -1768,9 +1766,9 @@ public class ShopInfoQHData
                 ,2
                 ,5
                 ,2
-                ,GOOD_LAMBO750
+                ,14
                 ,2
-                ,GOOD_MCLARENP1
+                ,15
                 ,525
                 ,null
                 ,491
@@ -1885,17 +1883,10 @@ public class ShopInfoQHData
     public const int GOOD_TKT_RANK8 = 70;
     public const int GOOD_TKT_RANK9 = 71;
     public const int GOOD_TKT_FREE = 72;
-    /// <summary>
-    /// The two gift packs hold other ids as their contents. GOOD_GIFT_1 holds GOOD_COIN_4 (75),
-    /// which sits after it in the table, and GOOD_GIFT_2 holds GOOD_TRY_AUDIR8 (25). The table is
-    /// built as one array initializer from constants, so a forward reference like this needs no
-    /// particular order.
-    /// </summary>
     public const int GOOD_GIFT_1 = 73;
     public const int GOOD_GIFT_2 = 74;
     /// <summary>
-    /// GOOD_COIN_4 is placed after the gift packs and not with coins 0 to 2. It still has to stay
-    /// at index 75 because GOOD_GIFT_1 points to it by this number. Its category string is
+    /// GOOD_COIN_4 is placed after the gift packs and not with coins 0 to 2. Its category string is
     /// SHOP_HIDE, while the other coin rows use SHOP_COIN.
     /// </summary>
     public const int GOOD_COIN_4 = 75;
