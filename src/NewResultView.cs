@@ -323,7 +323,7 @@ public class NewResultView : AbstractView {
 	}
 
 	private void Back () {
-		SceneConstant.ShowCommonScene (3);
+		SceneConstant.ShowCommonScene (SceneConstant.PAGE_ONLINE);
 	}
 
 	// Show the panel of benefit.
@@ -421,13 +421,13 @@ public class NewResultView : AbstractView {
 
 		ShowOnlineButton ();
 
-		// The gift dialog is offered only when the rank object changed during this result and pay
-		// point 74 is available.
-		if (oldArchiveInfo != ArchiveInfoManager.GetCurrentArchivement () && Payment.HasRMBPayPoint (74)) {
+		// The gift dialog is offered only when the rank object changed during this result and gift
+		// pack 2 is sold for money.
+		if (oldArchiveInfo != ArchiveInfoManager.GetCurrentArchivement () && Payment.HasRMBPayPoint (ShopInfoData.GOOD_GIFT_2)) {
             giftController = ComponentConstant.CreateGiftDialog(
-                74, 
+                ShopInfoData.GOOD_GIFT_2, 
                 parentPan, 
-                base.gameObject.GetComponent<NewResultController>(),
+                gameObject.GetComponent<NewResultController>(),
                 HideGiftController
             );
         }
@@ -526,10 +526,9 @@ public class NewResultView : AbstractView {
             // A player who has never confirmed their info gets the input dialog first. The upload
             // is deferred through needUpload until InputDialogConfirm runs.
             if (GameSettings.HasPopup == 0) {
-                InputCommonController inputController = null;
-                inputController = ComponentConstant.CreateInputDialog(
+                InputCommonController inputController = ComponentConstant.CreateInputDialog(
                     null,
-                    base.gameObject,
+                    gameObject,
                     null,
                     i18n.GetString(211),
                     i18n.GetString(212),
@@ -810,9 +809,8 @@ public class NewResultView : AbstractView {
 					labelLoseTop.text = string.Format(i18n.GetString(156), hero.vehicle.carInfo.CarName);
                     btnUpload.SetDelegate(BackToCarViewForUpgrade);
 				} else {
-                    int tempCarClassIndex = selectedLevelInfo.LimitId;
                     if (selectedLevelInfo.LimitType.Id == 4) {
-						System.Collections.Generic.List<CarInfo> carInfosList = CarInfoManager.GetCurrentCarClassListInfo(tempCarClassIndex);
+						System.Collections.Generic.List<CarInfo> carInfosList = CarInfoManager.GetCurrentCarClassListInfo(selectedLevelInfo.LimitId);
                         // Under limit type 4, a next car is suggested only when the hero's car is
                         // not the last one in the limited class list. The suggestion is the car
                         // with the next Id.
