@@ -421,11 +421,11 @@ public class NewResultView : AbstractView {
 
 		ShowOnlineButton ();
 
-		// The gift dialog is offered only when the rank object changed during this result and gift
-		// pack 2 is sold for money.
-		if (oldArchiveInfo != ArchiveInfoManager.GetCurrentArchivement () && Payment.HasRMBPayPoint (ShopInfoData.GOOD_GIFT_2)) {
+		// The gift dialog is offered only when the rank object changed during this result and pay
+		// point 74 is available.
+		if (oldArchiveInfo != ArchiveInfoManager.GetCurrentArchivement () && Payment.HasRMBPayPoint (74)) {
             giftController = ComponentConstant.CreateGiftDialog(
-                ShopInfoData.GOOD_GIFT_2, 
+                74, 
                 parentPan, 
                 gameObject.GetComponent<NewResultController>(),
                 HideGiftController
